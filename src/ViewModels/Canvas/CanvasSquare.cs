@@ -1,0 +1,37 @@
+using SkiaSharp;
+using Windows.ApplicationModel.UserDataAccounts.SystemAccess;
+using Windows.UI.Xaml.Media;
+using System.Reactive.Concurrency;
+using System.Windows;
+using TwitchGames.Model.Twitch;
+using Uno.UI.Xaml;
+using Uno;
+using TwitchGames.ViewModels;
+using Windows.UI.Xaml.Controls.Primitives;
+using Timer = System.Timers.Timer;
+
+namespace TwitchGames.ViewModels.Canvas;
+
+    /// <summary>
+    /// Default is 0, so an unset request reads as Default. The member is spelled Strenghten; use
+    /// that spelling when referring to it.
+    /// </summary>
+    public enum RequestType
+    {
+        Default,
+        TakeOver,
+        Strenghten,
+        Same
+    }
+
+    /// <summary>
+    /// A square exposes its grid Coordinates together with its pixel position (Top, Left) and its
+    /// size (Side).
+    /// </summary>
+    public interface ICanvasSquare
+    {
+        Coordinates Coordinates { get; }
+        int Top { get; }
+        int Left { get; }
+        int Side { get; }
+    }

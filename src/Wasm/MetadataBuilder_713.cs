@@ -1,0 +1,44 @@
+using Uno.UI.DataBinding;
+using Uno.Runtime.Wasm;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Media.Animation;
+
+namespace TwitchGames.Wasm
+{
+	/// <summary>
+	/// Binding metadata for LinearPointKeyFrame. It adds no properties of its own beyond those from
+	/// MetadataBuilder_690.
+	/// </summary>
+	internal static class MetadataBuilder_713
+	{
+		internal static IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			// A non-null parent means a derived type's builder is filling its entry, so this adds
+			// to it.
+			var type = parent
+				?? new BindableType(
+					6,
+					typeof( Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame)
+				);
+
+			MetadataBuilder_690.Build(type);
+
+			// The activator is skipped for a derived entry so that entry creates its own type.
+			if (parent == null)
+			{
+				type.AddActivator(new ActivatorDelegate(CreateInstance));
+			}
+
+			return type;
+		}
+		private static object CreateInstance()
+		{
+			return new Windows.UI.Xaml.Media.Animation.LinearPointKeyFrame();
+		}
+	}
+}
