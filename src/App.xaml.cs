@@ -8,7 +8,7 @@ using Windows.UI.Xaml.Navigation;
 using TwitchGames.ViewModels;
 using TwitchGames.Views;
 using Uno.Extensions;
-using Microsoft.Toolkit.Mvvm.DependencyInjection;
+using CommunityToolkit.Mvvm.DependencyInjection;
 using Uno.UI;
 using Windows.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls;

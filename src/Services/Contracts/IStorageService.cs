@@ -1,0 +1,5 @@
+namespace TwitchGames.Services.Contracts;
+
+public interface IStorageService
+{
+}

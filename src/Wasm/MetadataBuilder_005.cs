@@ -1,0 +1,26 @@
+namespace TwitchGames.Wasm
+{
+    /// <summary>
+    /// Builds binding metadata for ContentControl, on top of the entry that MetadataBuilder_001 fills in.
+    /// </summary>
+    internal static class MetadataBuilder_005
+    {
+        internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+        internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+        {
+            var type = parent ?? new global::Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Controls.ContentControl));
+            MetadataBuilder_001.Build(type);
+            if (parent == null)
+            {
+                type.AddActivator(CreateInstance);
+            }
+            type.AddProperty(global::Windows.UI.Xaml.Controls.ContentControl.ContentProperty);
+            return type;
+        }
+
+        private static object CreateInstance()
+        {
+            return new global::Windows.UI.Xaml.Controls.ContentControl();
+        }
+    }
+}

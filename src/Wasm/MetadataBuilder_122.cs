@@ -1,0 +1,28 @@
+namespace TwitchGames.Wasm
+{
+    /// <summary>
+    /// Builds binding metadata for DependencyObjectCollection, from the members of DependencyObject up.
+    /// </summary>
+    internal static class MetadataBuilder_122
+    {
+        internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+        internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+        {
+            var type = parent ?? new global::Uno.UI.DataBinding.BindableType(122, typeof(global::Windows.UI.Xaml.DependencyObjectCollection));
+            if (parent == null)
+            {
+                type.AddActivator(CreateInstance);
+            }
+            type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Windows.UI.Xaml.DependencyObject)instance).Dispatcher, null);
+            type.AddProperty("IsStoreInitialized", typeof(bool), (instance, precedence) => ((global::Windows.UI.Xaml.DependencyObject)instance).IsStoreInitialized, null);
+            type.AddProperty(global::Windows.UI.Xaml.DependencyObjectCollection.DataContextProperty);
+            type.AddProperty(global::Windows.UI.Xaml.DependencyObjectCollection.TemplatedParentProperty);
+            return type;
+        }
+
+        private static object CreateInstance()
+        {
+            return new global::Windows.UI.Xaml.DependencyObjectCollection();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace TwitchGames.Wasm
+{
+    /// <summary>
+    /// Builds binding metadata for CheckBox, on top of the entry that MetadataBuilder_364 fills in.
+    /// </summary>
+    internal static class MetadataBuilder_379
+    {
+        internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+        internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+        {
+            var type = parent ?? new global::Uno.UI.DataBinding.BindableType(379, typeof(global::Windows.UI.Xaml.Controls.CheckBox));
+            MetadataBuilder_364.Build(type);
+            if (parent == null)
+            {
+                type.AddActivator(CreateInstance);
+            }
+            return type;
+        }
+
+        private static object CreateInstance()
+        {
+            return new global::Windows.UI.Xaml.Controls.CheckBox();
+        }
+    }
+}

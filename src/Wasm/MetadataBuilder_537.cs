@@ -1,0 +1,19 @@
+namespace TwitchGames.Wasm
+{
+    /// <summary>
+    /// Builds binding metadata for MapElement, from the members of DependencyObject up.
+    /// </summary>
+    internal static class MetadataBuilder_537
+    {
+        internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+        internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+        {
+            var type = parent ?? new global::Uno.UI.DataBinding.BindableType(537, typeof(global::Windows.UI.Xaml.Controls.Maps.MapElement));
+            type.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), (instance, precedence) => ((global::Windows.UI.Xaml.DependencyObject)instance).Dispatcher, null);
+            type.AddProperty("IsStoreInitialized", typeof(bool), (instance, precedence) => ((global::Windows.UI.Xaml.DependencyObject)instance).IsStoreInitialized, null);
+            type.AddProperty(global::Windows.UI.Xaml.Controls.Maps.MapElement.DataContextProperty);
+            type.AddProperty(global::Windows.UI.Xaml.Controls.Maps.MapElement.TemplatedParentProperty);
+            return type;
+        }
+    }
+}

@@ -1,0 +1,121 @@
+// Stand-in for the Uno Platform: namespaces that the app names only in using directives. A namespace exists for a
+// compiler only where a type stands in it, so each holds an internal anchor and nothing else.
+
+namespace Microsoft.Toolkit.Uwp.Helpers
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Microsoft.Toolkit.Uwp.UI.Extensions
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Microsoft.Toolkit.Uwp.UI.Media
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace System.Windows.Controls
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace System.Windows.Data
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Uno.Runtime.Wasm
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Uno.UI.Dispatching
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Uno.UI.Xaml.Core
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.ApplicationModel.UserDataAccounts.SystemAccess
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.Networking.Connectivity
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.Storage.Pickers
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.UI.Popups
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.UI.ViewManagement
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.UI.Xaml.Automation
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.UI.Xaml.Documents
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.UI.Xaml.Input
+{
+	internal static class Anchor
+	{
+	}
+}
+
+namespace Windows.UI.Xaml.Media.Imaging
+{
+	internal static class Anchor
+	{
+	}
+}
