@@ -101,8 +101,8 @@ public class PixelPersistenceService : IPixelPersistenceService
 
         while (_changesBuffer.TryDequeue(out var change))
         {
-            // Line numbers are 1-based, so line 13 becomes index 12; a line past the end of the
-            // file throws.
+            // Line numbers are 1-based, so line 13 becomes index 12; only painted cells are queued,
+            // so each line lies in the file.
             content[change.Item1-1] = change.Item2;
         }
 

@@ -10,7 +10,10 @@ public class TwitchChatService : ITwitchChatService
     private string? _botUsername;
     private string? _channel;
 
-    private readonly string _ip = "wss://irc-ws.chat.twitch.tv:443";
+    /// <summary>
+    /// TWITCH_CHAT_URI, when set, points the service at another chat server, such as the stand-in on this machine.
+    /// </summary>
+    private readonly string _ip = Environment.GetEnvironmentVariable("TWITCH_CHAT_URI") ?? "wss://irc-ws.chat.twitch.tv:443";
     private readonly string _password = "oauth:<oauth-token>";
     private readonly ClientWebSocket _socketClient = new();
 

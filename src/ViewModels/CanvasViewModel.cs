@@ -94,7 +94,7 @@ public class CanvasViewModel : ObservableRecipient
                     {
                         var cs = new ColorSquare(new Coordinates(j, i), top, left, squareSide,
                             new SolidColorBrush(Colors.White));
-                        var type = cs;
+                        var type = _canvasType == CanvasType.HighestVote ? new HighestVoteColorSquare(cs.Coordinates, top, left, squareSide, cs.Color) : cs;
                         ColorGrid.Add(type);
                     }
                 }
@@ -116,9 +116,10 @@ public class CanvasViewModel : ObservableRecipient
             // saved.
             foreach (var item in coordinates!)
             {
-                RequestColorChange(message.Sender, color, item);
-                // Saves the colour text as typed, once per cell.
-                _pixelPersistenceService.SavePixel(item.X, item.Y, colorAsString);
+                // Saves the colour text as typed, once per painted cell: a label or a cell off the grid has no
+                // line in the file.
+                if (RequestColorChange(message.Sender, color, item))
+                    _pixelPersistenceService.SavePixel(item.X, item.Y, colorAsString);
             }
         }
     }
@@ -197,10 +198,10 @@ public class CanvasViewModel : ObservableRecipient
     }
 
     /// <summary>
-    /// Only ColorSquare cells change. Labels and unknown coordinates are ignored. A plain
-    /// ColorSquare always reports weights 1 vs 0.
+    /// Only ColorSquare cells change, and only they return true. Labels and unknown coordinates are
+    /// ignored. A plain ColorSquare always reports weights 1 vs 0.
     /// </summary>
-    private void RequestColorChange(string requestor, Color color, Coordinates coordinates)
+    private bool RequestColorChange(string requestor, Color color, Coordinates coordinates)
     {
         var square = ColorGrid.FirstOrDefault(s => s.Coordinates == coordinates);
         if (square != null)
@@ -224,8 +225,10 @@ public class CanvasViewModel : ObservableRecipient
                 var requestMessage = new ColorRequestMessage(color, colorSquare.LastRequestType, requestor,
                     currentWeight, lastWeight, $"{coordinates.X},{coordinates.Y}");
                 AddRequestMessage(requestMessage);
+                return true;
             }
         }
+        return false;
     }
 
 

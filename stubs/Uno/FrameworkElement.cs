@@ -90,7 +90,9 @@ namespace Windows.UI.Xaml
 
 		public event TypedEventHandler<FrameworkElement, object> Loading;
 		public event RoutedEventHandler Loaded;
+#pragma warning disable CS0067 // Nothing unloads a page here.
 		public event RoutedEventHandler Unloaded;
+#pragma warning restore CS0067
 
 		public double Width
 		{
