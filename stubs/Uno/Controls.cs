@@ -259,6 +259,7 @@ namespace Windows.UI.Xaml.Controls
 			{
 				newCollection.CollectionChanged += OnCollectionChanged;
 			}
+			ItemsPanelRoot?.SetParent(null);
 			ItemsPanelRoot = ItemsPanel?.LoadContent() as Panel ?? new StackPanel();
 			ItemsPanelRoot.SetParent(this);
 			foreach (var item in newValue as IEnumerable ?? Array.Empty<object>())

@@ -82,9 +82,13 @@ namespace Windows.UI.Xaml
 		{
 			var oldValue = GetValue(property);
 			_values[property] = value;
-			if (value is DependencyObject child && property != DataContextProperty)
+			if (property != DataContextProperty)
 			{
-				child.SetParent(this);
+				if (oldValue is DependencyObject oldChild && oldChild._parent == this)
+				{
+					oldChild.SetParent(null);
+				}
+				(value as DependencyObject)?.SetParent(this);
 			}
 			if (!Equals(oldValue, value))
 			{

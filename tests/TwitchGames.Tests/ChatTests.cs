@@ -16,7 +16,7 @@ public class ChatTests
         => viewModel.ColorGrid.OfType<ColorSquare>().Single(s => s.Coordinates == new Coordinates(x, y)).Color.Color;
 
     [Fact]
-    public void A_chat_line_from_the_server_paints_its_cell()
+    public async Task A_chat_line_from_the_server_paints_its_cell()
     {
         var port = Wait.FreePort();
         var server = new ChatServer(port);
@@ -28,10 +28,10 @@ public class ChatTests
 
         Wait.For(() => { lock (received) return received.Contains("JOIN #sample_channel"); });
         Assert.Equal(new[] { "PASS oauth:<oauth-token>", "NICK sample_bot", "JOIN #sample_channel" }, received);
-        server.PingAsync().Wait();
+        await server.PingAsync();
         Wait.For(() => { lock (received) return received.Contains("PONG :tmi.twitch.tv"); });
 
-        server.SendToChannelAsync("alice", "3,4 red").Wait();
+        await server.SendToChannelAsync("alice", "3,4 red");
         Wait.For(() => viewModel.RequestMessages.Count == 1);
         Assert.Equal("requested by alice at 3,4. Taking over ! 1 vs 0", viewModel.RequestMessages[0].RequestMessage);
         Assert.Equal(Colors.Red, ColorAt(viewModel, 3, 4));

@@ -34,10 +34,10 @@ public class PersistenceTests
     }
 
     [Fact]
-    public void The_first_load_writes_a_white_board_and_replays_nothing()
+    public async Task The_first_load_writes_a_white_board_and_replays_nothing()
     {
         var folder = Directory.CreateTempSubdirectory().FullName;
-        var pixels = Wait.InFolder(folder, "", () => new PixelPersistenceService().LoadPixels(16)).Result;
+        var pixels = await Wait.InFolder(folder, "", () => new PixelPersistenceService().LoadPixels(16));
 
         Assert.Empty(pixels);
         Assert.Equal(Enumerable.Repeat("White", 256), File.ReadLines(PixelsFile(folder)));
