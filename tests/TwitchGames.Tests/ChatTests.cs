@@ -12,6 +12,15 @@ namespace TwitchGames.Tests;
 
 public class ChatTests
 {
+    private static (CanvasViewModel ViewModel, FakeChat Chat, NoPixels Pixels) Listening()
+    {
+        var chat = new FakeChat();
+        var pixels = new NoPixels();
+        var viewModel = new CanvasViewModel(chat, pixels);
+        Wait.For(() => chat.Listening);
+        return (viewModel, chat, pixels);
+    }
+
     private static Color ColorAt(CanvasViewModel viewModel, int x, int y)
         => viewModel.ColorGrid.OfType<ColorSquare>().Single(s => s.Coordinates == new Coordinates(x, y)).Color.Color;
 
@@ -51,10 +60,7 @@ public class ChatTests
     [Fact]
     public void Requests_paint_a_cell_by_name_or_hex_and_a_range_cut_to_the_grid()
     {
-        var chat = new FakeChat();
-        var pixels = new NoPixels();
-        var viewModel = new CanvasViewModel(chat, pixels);
-        Wait.For(() => chat.Listening);
+        var (viewModel, chat, pixels) = Listening();
 
         chat.Say("alice", "3,4 red");
         chat.Say("bob", "5,6 #00ff00");
@@ -74,10 +80,7 @@ public class ChatTests
     [Fact]
     public void Lines_that_are_not_requests_for_a_cell_paint_nothing()
     {
-        var chat = new FakeChat();
-        var pixels = new NoPixels();
-        var viewModel = new CanvasViewModel(chat, pixels);
-        Wait.For(() => chat.Listening);
+        var (viewModel, chat, pixels) = Listening();
 
         foreach (var text in new[] { "hello there", "3,4 notacolour", "0,5 red", "99,99 red", "3;4 red", "[1,1] red", "red" })
         {
@@ -93,9 +96,7 @@ public class ChatTests
     [Fact]
     public void Only_the_newest_15_requests_are_listed()
     {
-        var chat = new FakeChat();
-        var viewModel = new CanvasViewModel(chat, new NoPixels());
-        Wait.For(() => chat.Listening);
+        var (viewModel, chat, _) = Listening();
 
         for (var x = 1; x <= 16; x++)
         {

@@ -56,6 +56,7 @@ public class StartTests
     public void The_metadata_provider_describes_registered_types_with_their_base_types()
     {
         var provider = new BindableMetadataProvider();
+        provider.ForceInitialize();
 
         var passwordBox = provider.GetBindableTypeByFullName("Windows.UI.Xaml.Controls.PasswordBox");
         Assert.Equal("Password", passwordBox.GetProperty("Password").Name);
