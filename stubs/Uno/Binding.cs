@@ -12,8 +12,7 @@ namespace Windows.UI.Xaml.Data
 	public enum BindingMode
 	{
 		OneWay,
-		OneTime,
-		TwoWay
+		OneTime
 	}
 
 	public class BindingBase
@@ -105,8 +104,6 @@ namespace Uno.UI.DataBinding
 
 	public interface IBindableProperty
 	{
-		string Name { get; }
-		Type PropertyType { get; }
 		PropertyGetterHandler Getter { get; }
 		PropertySetterHandler Setter { get; }
 	}
@@ -137,15 +134,11 @@ namespace Uno.UI.DataBinding
 
 		public BindableType(int declaringTypeIndex, Type type)
 		{
-			Type = type;
 		}
 
 		public BindableType(uint typeDepth, Type type)
 		{
-			Type = type;
 		}
-
-		public Type Type { get; }
 
 		public void AddActivator(ActivatorDelegate activator) => _activator = activator;
 
@@ -155,7 +148,7 @@ namespace Uno.UI.DataBinding
 				(instance, value, precedence) => ((Windows.UI.Xaml.DependencyObject)instance).SetValue(property, value));
 
 		public void AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter = null)
-			=> _properties[name] = new BindableProperty(name, type, getter, setter);
+			=> _properties[name] = new BindableProperty(getter, setter);
 
 		public void AddProperty(string name, Type type, Func<object, object> getter, PropertySetterHandler setter)
 			=> AddProperty(name, type, (instance, precedence) => getter(instance), setter);
@@ -164,7 +157,6 @@ namespace Uno.UI.DataBinding
 
 		public IBindableProperty GetProperty(string name) => _properties.GetValueOrDefault(name);
 
-		private sealed record BindableProperty(string Name, Type PropertyType, PropertyGetterHandler Getter, PropertySetterHandler Setter)
-			: IBindableProperty;
+		private sealed record BindableProperty(PropertyGetterHandler Getter, PropertySetterHandler Setter) : IBindableProperty;
 	}
 }

@@ -23,22 +23,20 @@ namespace Windows.UI.Xaml
 	{
 		private readonly Action<DependencyObject, object, object> _changed;
 
-		private DependencyProperty(string name, Type propertyType, Type ownerType, Action<DependencyObject, object, object> changed)
+		private DependencyProperty(string name, Type propertyType, Action<DependencyObject, object, object> changed)
 		{
 			Name = name;
 			PropertyType = propertyType;
-			OwnerType = ownerType;
 			_changed = changed;
 			DefaultValue = propertyType.IsValueType ? Activator.CreateInstance(propertyType) : null;
 		}
 
 		public string Name { get; }
 		public Type PropertyType { get; }
-		public Type OwnerType { get; }
 		internal object DefaultValue { get; }
 
 		internal static DependencyProperty Register(string name, Type propertyType, Type ownerType, Action<DependencyObject, object, object> changed = null)
-			=> new DependencyProperty(name, propertyType, ownerType, changed);
+			=> new DependencyProperty(name, propertyType, changed);
 
 		internal static DependencyProperty Register(string name, Type ownerType) => Register(name, typeof(object), ownerType);
 

@@ -13,7 +13,6 @@ namespace Windows.UI.Xaml
 {
 	public enum HorizontalAlignment
 	{
-		Left,
 		Center,
 		Right,
 		Stretch
@@ -22,9 +21,7 @@ namespace Windows.UI.Xaml
 	public enum VerticalAlignment
 	{
 		Top,
-		Center,
-		Bottom,
-		Stretch
+		Center
 	}
 
 	public enum TextWrapping

@@ -26,8 +26,7 @@ namespace Windows.UI.Text
 	public enum TextDecorations
 	{
 		None,
-		Underline,
-		Strikethrough
+		Underline
 	}
 }
 

@@ -10,9 +10,6 @@ namespace Windows.Storage
 {
 	public enum CreationCollisionOption
 	{
-		GenerateUniqueName,
-		ReplaceExisting,
-		FailIfExists,
 		OpenIfExists
 	}
 
@@ -35,7 +32,7 @@ namespace Windows.Storage
 		public string Path { get; }
 
 		/// <summary>
-		/// Only OpenIfExists is served: the folder is made when missing and opened as it is otherwise.
+		/// OpenIfExists: the folder is made when missing and opened as it is otherwise.
 		/// </summary>
 		public Task<StorageFolder> CreateFolderAsync(string desiredName, CreationCollisionOption options)
 			=> Task.FromResult(new StorageFolder(Directory.CreateDirectory(System.IO.Path.Combine(Path, desiredName)).FullName));

@@ -16,10 +16,13 @@ namespace TwitchGames.Tests;
 public class StartTests
 {
     [Fact]
-    public void The_started_app_shows_the_board_of_its_view_model()
+    public async Task The_started_app_shows_the_board_of_its_view_model_and_what_chat_paints()
     {
         var port = Wait.FreePort();
-        new ChatServer(port).Start();
+        var server = new ChatServer(port);
+        var joined = false;
+        server.LineReceived += line => joined |= line == "JOIN #sample_channel";
+        server.Start();
         var page = Wait.InFolder(Directory.CreateTempSubdirectory().FullName, $"ws://127.0.0.1:{port}/", () =>
         {
             new Thread(() => Application.Start(_ => new App())) { IsBackground = true }.Start();
@@ -46,10 +49,15 @@ public class StartTests
         Assert.All(labels, label => Assert.Equal(label.Item1, label.Item2));
         Assert.Equal(viewModel.ColorGrid, cells.Select(c => c.DataContext));
 
-        var painted = (ColorSquare)rectangles[0].DataContext;
-        painted.RequestColor("alice", Colors.Red);
-        Assert.Same(painted.Color, rectangles[0].Fill);
-        Assert.Equal(Colors.Red, ((SolidColorBrush)rectangles[0].Fill).Color);
+        var painted = rectangles.Single(r => ((ColorSquare)r.DataContext).Coordinates == new Coordinates(3, 4));
+        Wait.For(() => joined);
+        await server.SendToChannelAsync("alice", "3,4 red");
+        var requests = (ItemsControl)((Border)((Grid)page.Content).Children[2]).Child;
+        Wait.For(() => requests.ItemsPanelRoot.Children.Count == 1);
+        Assert.Equal(Colors.Red, ((SolidColorBrush)painted.Fill).Color);
+        var request = (Grid)requests.ItemsPanelRoot.Children[0];
+        Assert.Equal(Colors.Red, ((SolidColorBrush)((Rectangle)request.Children[0]).Fill).Color);
+        Assert.Equal("requested by alice at 3,4. Taking over ! 1 vs 0", ((TextBlock)request.Children[1]).Text);
     }
 
     [Fact]
@@ -59,7 +67,7 @@ public class StartTests
         provider.ForceInitialize();
 
         var passwordBox = provider.GetBindableTypeByFullName("Windows.UI.Xaml.Controls.PasswordBox");
-        Assert.Equal("Password", passwordBox.GetProperty("Password").Name);
+        Assert.NotNull(passwordBox.GetProperty("Password"));
         Assert.NotNull(passwordBox.GetProperty("Background"));
         Assert.NotNull(passwordBox.GetProperty("Width"));
         Assert.NotNull(passwordBox.GetProperty("DataContext"));
