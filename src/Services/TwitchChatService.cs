@@ -94,7 +94,9 @@ public class TwitchChatService : ITwitchChatService
                 }
                 catch (Exception ex)
                 {
+                    // A dropped or closed connection fails every receive after it, so the stream ends here.
                     subject.OnError(ex);
+                    return;
                 }
             }
 

@@ -23,11 +23,9 @@ namespace TwitchGames.Wasm
 			}
 			// The setter skips null, because unboxing null into the Orientation enum would throw.
 			result.AddProperty(@"Orientation", typeof(global::Windows.UI.Xaml.Controls.Orientation), obj => ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).Orientation, (obj, value, precedence) => { if(value != null) ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).Orientation = (global::Windows.UI.Xaml.Controls.Orientation)value; });
-			// ItemWidth and ItemHeight are float?, yet the setters still skip null. Binding null
-			// therefore leaves the old size in place instead of clearing it; for example, 40f
-			// stays 40f. Clearing has to go through the property directly.
-			result.AddProperty(@"ItemWidth", typeof(global::System.Nullable<global::System.Single>), obj => ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemWidth, (obj, value, precedence) => { if(value != null) ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemWidth = (global::System.Nullable<float>)value; });
-			result.AddProperty(@"ItemHeight", typeof(global::System.Nullable<global::System.Single>), obj => ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemHeight, (obj, value, precedence) => { if(value != null) ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemHeight = (global::System.Nullable<float>)value; });
+			// ItemWidth and ItemHeight are float?, so binding null clears the size.
+			result.AddProperty(@"ItemWidth", typeof(global::System.Nullable<global::System.Single>), obj => ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemWidth, (obj, value, precedence) => ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemWidth = (global::System.Nullable<float>)value);
+			result.AddProperty(@"ItemHeight", typeof(global::System.Nullable<global::System.Single>), obj => ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemHeight, (obj, value, precedence) => ((global::Windows.UI.Xaml.Controls.WrapPanel)obj).ItemHeight = (global::System.Nullable<float>)value);
 			return result;
 		}
 

@@ -47,6 +47,24 @@ public class ChatTests
     }
 
     [Fact]
+    public async Task A_dropped_connection_ends_the_chat_stream_with_one_error()
+    {
+        var port = Wait.FreePort();
+        var server = new ChatServer(port);
+        server.Start();
+        var service = Wait.InFolder(Directory.CreateTempSubdirectory().FullName, $"ws://127.0.0.1:{port}/", () => new TwitchChatService());
+        await service.ConnectAsync("sample_channel");
+        var stream = await service.GetChatStream();
+        server.Dispose();
+        await Task.Delay(500);
+
+        var errors = 0;
+        var subscribing = Task.Run(() => stream.Subscribe(_ => { }, _ => errors++));
+        Assert.Same(subscribing, await Task.WhenAny(subscribing, Task.Delay(5000)));
+        Assert.Equal(1, errors);
+    }
+
+    [Fact]
     public void The_parser_reads_sender_text_and_command()
     {
         var message = TwitchMessageParser.Parse(":bob!bob@bob.tmi.twitch.tv PRIVMSG #c :[1,1;2,2] #ff0000 at 12:30\r\n");

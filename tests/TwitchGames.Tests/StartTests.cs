@@ -78,6 +78,10 @@ public class StartTests
         provider.GetBindableTypeByType(typeof(Grid)).GetProperty("Row").Setter(grid, 1, null);
         Assert.Equal(1, grid.GetValue(Grid.RowProperty));
 
+        var wrapPanel = new WrapPanel { ItemWidth = 40f };
+        provider.GetBindableTypeByType(typeof(WrapPanel)).GetProperty("ItemWidth").Setter(wrapPanel, null, null);
+        Assert.Null(wrapPanel.ItemWidth);
+
         Assert.Null(provider.GetBindableTypeByFullName("Windows.UI.Xaml.Controls.Control").CreateInstance());
         Assert.Null(provider.GetBindableTypeByType(typeof(CanvasViewModel)));
     }
