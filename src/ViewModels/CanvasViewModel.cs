@@ -50,7 +50,6 @@ public class CanvasViewModel : ObservableRecipient
         {
             var pixel = pixelData.Dequeue();
             var color = ParseColor(pixel);
-            var square = ColorGrid.FirstOrDefault(cs => cs.Coordinates == new Coordinates(i, j));
             RequestColorChange("Twitch", color, new Coordinates(i, j));
         }
     }
@@ -194,8 +193,7 @@ public class CanvasViewModel : ObservableRecipient
         var coordinates = coordinatesAsString.Split(",");
         var x = int.Parse(coordinates[0]);
         var y = int.Parse(coordinates[1]);
-        var actual = new Coordinates(x, y);
-        return actual;
+        return new Coordinates(x, y);
     }
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace TwitchGames.Wasm
         private static BindableMetadataProvider.TypeBuilderDelegate CreateMemoized(BindableMetadataProvider.TypeBuilderDelegate builder)
         {
             Uno.UI.DataBinding.IBindableType value = default;
-            TypeBuilderDelegate del = () =>
+            return () =>
             {
                 // A null result is not cached, so the builder runs again on the next call.
                 if (value == null)
@@ -21,8 +21,6 @@ namespace TwitchGames.Wasm
 
                 return value;
             };
-
-            return del;
         }
     }
 }

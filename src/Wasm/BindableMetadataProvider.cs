@@ -43,8 +43,7 @@ namespace TwitchGames.Wasm
 		{
 			// Any lookup, including a nested or generic type, goes through FullName, so two types
 			// that share a full name resolve to the same entry.
-			var res = GetBindableTypeByFullName(type.FullName);
-			return res;
+			return GetBindableTypeByFullName(type.FullName);
 		}
 
 		private delegate Uno.UI.DataBinding.IBindableType TypeBuilderDelegate();

@@ -138,8 +138,7 @@ namespace TwitchGames.Wasm
 		/// </summary>
 		public static object FindResource(string name)
 		{
-			object resource = null;
-			return resource;
+			return null;
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace TwitchGames.Wasm
 			// Builds the binding metadata for VirtualizingStackPanel. When a derived type's
 			// builder passes its own BindableType as parent, this only adds the inherited members
 			// to it.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)125, typeof(global::Windows.UI.Xaml.Controls.VirtualizingStackPanel));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(125, typeof(global::Windows.UI.Xaml.Controls.VirtualizingStackPanel));
 			// The base panel's members go in first, so the four properties below are added after
 			// them.
 			MetadataBuilder_517.Build(result);

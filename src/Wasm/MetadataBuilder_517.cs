@@ -15,7 +15,7 @@ namespace TwitchGames.Wasm
 		{
 			// OrientedVirtualizingPanel entry. The ancestor builder runs first so that the
 			// ancestor's members are in place before the scroll members are added.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)123, typeof(global::Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(123, typeof(global::Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel));
 			MetadataBuilder_515.Build(result);
 			if(parent is null)
 			{

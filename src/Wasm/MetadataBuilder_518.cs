@@ -15,7 +15,7 @@ namespace TwitchGames.Wasm
 		{
 			// WebView entry. Its type id 148 is the same as the DatePickerSelector entry's, so
 			// anything that looks entries up by id cannot tell these two apart.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)148, typeof(global::Windows.UI.Xaml.Controls.WebView));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(148, typeof(global::Windows.UI.Xaml.Controls.WebView));
 			MetadataBuilder_001.Build(result);
 			if(parent is null)
 			{

@@ -14,7 +14,7 @@ namespace TwitchGames.Wasm
 		{
 			// WebViewBrush entry. It inherits the TileBrush alignment and stretch members, then
 			// adds SourceName.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)11, typeof(global::Windows.UI.Xaml.Controls.WebViewBrush));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(11, typeof(global::Windows.UI.Xaml.Controls.WebViewBrush));
 			// Base members are added first, before the activator and SourceName.
 			MetadataBuilder_520.Build(result);
 			if(parent is null)

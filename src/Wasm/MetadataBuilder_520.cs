@@ -14,7 +14,7 @@ namespace TwitchGames.Wasm
 		{
 			// TileBrush gets no activator, even when built on its own. Bindings can describe its
 			// members but cannot construct a TileBrush through this entry.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)10, typeof(global::Windows.UI.Xaml.Media.TileBrush));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(10, typeof(global::Windows.UI.Xaml.Media.TileBrush));
 			MetadataBuilder_256.Build(result);
 			result.AddProperty(global::Windows.UI.Xaml.Media.TileBrush.AlignmentXProperty);
 			result.AddProperty(global::Windows.UI.Xaml.Media.TileBrush.AlignmentYProperty);

@@ -14,7 +14,7 @@ namespace TwitchGames.Wasm
 		{
 			// WrapGrid entry. It shares the OrientedVirtualizingPanel builder with
 			// VirtualizingStackPanel, so it inherits the same read-only scroll members.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)129, typeof(global::Windows.UI.Xaml.Controls.WrapGrid));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(129, typeof(global::Windows.UI.Xaml.Controls.WrapGrid));
 			MetadataBuilder_517.Build(result);
 			if(parent is null)
 			{

@@ -13,7 +13,7 @@ namespace TwitchGames.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			// AnimatedVisualPlayer entry. It uses the same base builder as Popup.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)115, typeof(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(115, typeof(global::Windows.UI.Xaml.Controls.AnimatedVisualPlayer));
 			MetadataBuilder_002.Build(result);
 			if(parent is null)
 			{

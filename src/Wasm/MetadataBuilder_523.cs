@@ -14,7 +14,7 @@ namespace TwitchGames.Wasm
 		{
 			// ImplicitTextBlock entry. It adds no members of its own and never gets an activator,
 			// so it can be described but not created through this entry.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)141, typeof(global::Windows.UI.Xaml.Controls.ImplicitTextBlock));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(141, typeof(global::Windows.UI.Xaml.Controls.ImplicitTextBlock));
 			// Every member comes from the base builder.
 			MetadataBuilder_497.Build(result);
 			return result;

@@ -13,7 +13,7 @@ namespace TwitchGames.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			// DatePickerSelector entry. Its type id 148 is also used by the WebView entry.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)148, typeof(global::Windows.UI.Xaml.Controls.DatePickerSelector));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(148, typeof(global::Windows.UI.Xaml.Controls.DatePickerSelector));
 			MetadataBuilder_005.Build(result);
 			if(parent is null)
 			{

@@ -15,7 +15,7 @@ namespace TwitchGames.Wasm
 		{
 			// PersonPictureTemplateSettings entry. Unlike the other entries, it calls no base
 			// builder, so only the six members below are bindable.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)6, typeof(global::Windows.UI.Xaml.Controls.PersonPictureTemplateSettings));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Controls.PersonPictureTemplateSettings));
 			if(parent is null)
 			{
 				result.AddActivator(CreateInstance);

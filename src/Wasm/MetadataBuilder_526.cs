@@ -13,7 +13,7 @@ namespace TwitchGames.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			// NativePivotPresenter entry, built on the same base as WebView.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)138, typeof(global::Windows.UI.Xaml.Controls.NativePivotPresenter));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(138, typeof(global::Windows.UI.Xaml.Controls.NativePivotPresenter));
 			MetadataBuilder_001.Build(result);
 			if(parent is null)
 			{

@@ -14,7 +14,7 @@ namespace TwitchGames.Wasm
 		{
 			// NativePopupBase entry. It runs the Popup builder first, then registers its own
 			// IsOpen, Child and offset properties.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)121, typeof(global::Windows.UI.Xaml.Controls.NativePopupBase));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(121, typeof(global::Windows.UI.Xaml.Controls.NativePopupBase));
 			MetadataBuilder_528.Build(result);
 			if(parent is null)
 			{

@@ -14,7 +14,7 @@ namespace TwitchGames.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			// Popup entry, built on the same base as AnimatedVisualPlayer.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)116, typeof(global::Windows.UI.Xaml.Controls.Primitives.Popup));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(116, typeof(global::Windows.UI.Xaml.Controls.Primitives.Popup));
 			MetadataBuilder_002.Build(result);
 			if(parent is null)
 			{

@@ -13,7 +13,7 @@ namespace TwitchGames.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			// TimePickerSelector entry. It shares its base builder with DatePickerSelector.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)145, typeof(global::Windows.UI.Xaml.Controls.TimePickerSelector));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(145, typeof(global::Windows.UI.Xaml.Controls.TimePickerSelector));
 			MetadataBuilder_005.Build(result);
 			if(parent is null)
 			{

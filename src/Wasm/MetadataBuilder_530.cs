@@ -15,7 +15,7 @@ namespace TwitchGames.Wasm
 		{
 			// WrapPanel entry. Its members are plain CLR properties, so each needs delegates for
 			// get and set.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)114, typeof(global::Windows.UI.Xaml.Controls.WrapPanel));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(114, typeof(global::Windows.UI.Xaml.Controls.WrapPanel));
 			MetadataBuilder_059.Build(result);
 			if(parent is null)
 			{

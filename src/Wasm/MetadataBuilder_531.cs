@@ -13,7 +13,7 @@ namespace TwitchGames.Wasm
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
 			// NativeDatePickerFlyout entry. It has an activator but no members of its own.
-			var result = parent ?? new Uno.UI.DataBinding.BindableType((uint)30, typeof(global::Windows.UI.Xaml.Controls.NativeDatePickerFlyout));
+			var result = parent ?? new Uno.UI.DataBinding.BindableType(30, typeof(global::Windows.UI.Xaml.Controls.NativeDatePickerFlyout));
 			// All bindable members come from the base builder.
 			MetadataBuilder_390.Build(result);
 			if(parent is null)

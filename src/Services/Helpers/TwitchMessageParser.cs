@@ -27,8 +27,7 @@ public static class TwitchMessageParser
     private static string GetMessage(string rawMessage)
     {
         // Rejoining on ':' keeps colons inside the chat text itself.
-        var message = string.Join(":", rawMessage.Split(':').Skip(1));
-        return message;
+        return string.Join(":", rawMessage.Split(':').Skip(1));
     }
 
     private static TwitchMessageType GetMessageType(string rawMessage)
