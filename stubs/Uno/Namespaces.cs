@@ -1,35 +1,7 @@
 // Stand-in for the Uno Platform: namespaces that the app names only in using directives. A namespace exists for a
 // compiler only where a type stands in it, so each holds an internal anchor and nothing else.
 
-namespace Microsoft.Toolkit.Uwp.Helpers
-{
-	internal static class Anchor
-	{
-	}
-}
-
-namespace Microsoft.Toolkit.Uwp.UI.Extensions
-{
-	internal static class Anchor
-	{
-	}
-}
-
-namespace Microsoft.Toolkit.Uwp.UI.Media
-{
-	internal static class Anchor
-	{
-	}
-}
-
 namespace System.Windows.Controls
-{
-	internal static class Anchor
-	{
-	}
-}
-
-namespace System.Windows.Data
 {
 	internal static class Anchor
 	{
@@ -43,21 +15,7 @@ namespace Uno.Runtime.Wasm
 	}
 }
 
-namespace Uno.UI.Dispatching
-{
-	internal static class Anchor
-	{
-	}
-}
-
 namespace Uno.UI.Xaml.Core
-{
-	internal static class Anchor
-	{
-	}
-}
-
-namespace Windows.ApplicationModel.UserDataAccounts.SystemAccess
 {
 	internal static class Anchor
 	{

@@ -1,15 +1,3 @@
-using SkiaSharp;
-using Windows.ApplicationModel.UserDataAccounts.SystemAccess;
-using Windows.UI.Xaml.Media;
-using System.Reactive.Concurrency;
-using System.Windows;
-using TwitchGames.Model.Twitch;
-using Uno.UI.Xaml;
-using Uno;
-using TwitchGames.ViewModels;
-using Windows.UI.Xaml.Controls.Primitives;
-using Timer = System.Timers.Timer;
-
 namespace TwitchGames.ViewModels.Canvas;
 
     /// <summary>
