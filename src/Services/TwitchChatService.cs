@@ -13,7 +13,7 @@ public class TwitchChatService : ITwitchChatService
     /// <summary>
     /// TWITCH_CHAT_URI, when set, points the service at another chat server, such as the stand-in on this machine.
     /// </summary>
-    private readonly string _ip = Environment.GetEnvironmentVariable("TWITCH_CHAT_URI") ?? "wss://irc-ws.chat.twitch.tv:443";
+    private readonly string _chatUri = Environment.GetEnvironmentVariable("TWITCH_CHAT_URI") ?? "wss://irc-ws.chat.twitch.tv:443";
     private readonly string _password = "oauth:<oauth-token>";
     private readonly ClientWebSocket _socketClient = new();
 
@@ -28,7 +28,7 @@ public class TwitchChatService : ITwitchChatService
         _botUsername = userName;
         _cancellationTokenSource = new CancellationTokenSource();
         var token = _cancellationTokenSource.Token;
-        await _socketClient.ConnectAsync(new Uri(_ip), token);
+        await _socketClient.ConnectAsync(new Uri(_chatUri), token);
 
         // Sends PASS before NICK, the order IRC registration expects when logging in.
         await SendMessage("PASS " + _password);

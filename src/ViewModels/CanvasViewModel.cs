@@ -93,9 +93,9 @@ public class CanvasViewModel : ObservableRecipient
                     {
                         var cs = new ColorSquare(new Coordinates(j, i), top, left, squareSide,
                             new SolidColorBrush(Colors.White));
-                        var type = _canvasType == CanvasType.HighestVote
+                        var square = _canvasType == CanvasType.HighestVote
                             ? new HighestVoteColorSquare(cs.Coordinates, top, left, squareSide, cs.Color) : cs;
-                        ColorGrid.Add(type);
+                        ColorGrid.Add(square);
                     }
                 }
 
