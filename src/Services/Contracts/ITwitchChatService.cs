@@ -10,9 +10,6 @@ namespace TwitchGames.Services.Contracts;
         /// The stream is handed out asynchronously, so a caller must await it before subscribing.
         /// </summary>
         Task<IObservable<TwitchMessage>> GetChatStream();
-        /// <summary>
-        /// Omitting userName uses the default shown in the signature.
-        /// </summary>
         Task ConnectAsync(string channel, string userName = "norverio");
         Task SendMessage(string message);
     }

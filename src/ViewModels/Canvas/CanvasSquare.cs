@@ -1,8 +1,7 @@
 namespace TwitchGames.ViewModels.Canvas;
 
     /// <summary>
-    /// Default is 0, so an unset request reads as Default. The member is spelled Strenghten; use
-    /// that spelling when referring to it.
+    /// Default is 0, so an unset request reads as Default.
     /// </summary>
     public enum RequestType
     {
